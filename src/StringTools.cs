@@ -1,0 +1,16 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Carries no state.
+/// </summary>
+[Serializable]
+public class StringTools {
+	public virtual void Main()
+	{
+	}
+
+	public StringTools()
+	{
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Keyboard state is static, so there is only one text input at a time.
+/// </summary>
+[Serializable]
+public class TextInput : MonoBehaviour {
+	public static int BUTTON_HEIGHT;
+
+	public static int BUTTON_WIDTH;
+
+	private static string text;
+
+	private static bool done;
+
+	private static int buttonHeight;
+
+	public static bool visible;
+
+	public static int maxLength;
+
+	public static string instructionLabel;
+
+	public static Rect[] precalculatedButton;
+
+	static TextInput()
+	{
+		// Keys are 60x60 pixels.
+		BUTTON_HEIGHT = 60;
+		BUTTON_WIDTH = 60;
+		// Fifteen button rects, all starting zeroed.
+		Rect[] gen0;
+		gen0 = new Rect[15];
+		gen0[0] = default(Rect);
+		gen0[1] = default(Rect);
+		gen0[2] = default(Rect);
+		gen0[3] = default(Rect);
+		gen0[4] = default(Rect);
+		gen0[5] = default(Rect);
+		gen0[6] = default(Rect);
+		gen0[7] = default(Rect);
+		gen0[8] = default(Rect);
+		gen0[9] = default(Rect);
+		gen0[10] = default(Rect);
+		gen0[11] = default(Rect);
+		gen0[12] = default(Rect);
+		gen0[13] = default(Rect);
+		gen0[14] = default(Rect);
+		precalculatedButton = gen0;
+	}
+
+	public static void show(string txt, int max)
+	{
+	}
+
+	public static void draw()
+	{
+	}
+
+	public static void backspace()
+	{
+	}
+
+	public virtual void Main()
+	{
+	}
+}
