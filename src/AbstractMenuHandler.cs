@@ -26,14 +26,26 @@ public class AbstractMenuHandler : MonoBehaviour {
 
 	public virtual void setEpilogTime(double to)
 	{
+		epilogTime = to;
 	}
 
 	public virtual void startSelectedEpilog()
 	{
+		inEpilog = true;
+		epilogStartTime = Time.time;
 	}
 
 	public virtual void onSelected()
 	{
+	}
+
+	public virtual void Update()
+	{
+		if (inEpilog && Time.time - epilogStartTime >= epilogTime)
+		{
+			inEpilog = false;
+			onSelected();
+		}
 	}
 
 	public virtual void Main()

@@ -12,6 +12,8 @@ public class AudioTriggerScript : MonoBehaviour {
 
 	public virtual void OnTriggerEnter(Collider other)
 	{
+		if (other == colTo)
+			stopSource.Stop();
 	}
 
 	public virtual void Main()

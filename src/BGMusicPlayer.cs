@@ -12,14 +12,23 @@ public class BGMusicPlayer : MonoBehaviour {
 
 	public virtual void Awake()
 	{
+		musicVolume = PlayerPrefs.GetFloat("musicVolume", 1);
+		GetComponent<AudioSource>().volume = musicVolume;
 	}
 
 	public virtual void levelFinished()
 	{
+		AudioSource source = GetComponent<AudioSource>();
+		source.clip = resultMusic;
+		source.Play();
 	}
 
 	public static void setMusicVolume(float to)
 	{
+		musicVolume = to;
+		PlayerPrefs.SetFloat("musicVolume", to);
+		foreach (BGMusicPlayer player in FindObjectsOfType(typeof(BGMusicPlayer)))
+			player.GetComponent<AudioSource>().volume = to;
 	}
 
 	public virtual void Main()

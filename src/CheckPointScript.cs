@@ -22,26 +22,35 @@ public class CheckPointScript : MonoBehaviour {
 
 	public virtual void setIndex(int index)
 	{
+		pointIndex = index;
 	}
 
 	public virtual void setObject(GameObject @object)
 	{
+		objectRef = @object;
 	}
 
 	public virtual void setTriggerer(GameObject trigger)
 	{
+		triggererRef = trigger;
 	}
 
 	public virtual void setListener(CheckPointListener listener)
 	{
+		listenerRef = listener;
 	}
 
 	public virtual void OnTriggerEnter(Collider other)
 	{
+		if (triggered || other.gameObject != triggererRef)
+			return;
+		triggered = true;
+		listenerRef.checkPointTriggered(objectRef);
 	}
 
 	public virtual void reset()
 	{
+		triggered = false;
 	}
 
 	public virtual void Main()

@@ -12,14 +12,24 @@ public class MasterVolume : MonoBehaviour {
 
 	public virtual void Start()
 	{
+		if (!gotVolume)
+		{
+			masterVolume = PlayerPrefs.GetFloat("masterVolume", 1);
+			gotVolume = true;
+		}
+		updateListeners();
 	}
 
 	public static void setVolume(float to)
 	{
+		masterVolume = to;
+		PlayerPrefs.SetFloat("masterVolume", to);
+		updateListeners();
 	}
 
 	public static void updateListeners()
 	{
+		AudioListener.volume = masterVolume;
 	}
 
 	public virtual void Main()

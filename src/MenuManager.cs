@@ -34,18 +34,33 @@ public class MenuManager : MonoBehaviour {
 
 	public virtual void Awake()
 	{
+		UIBuilder.skin = skin;
+		UIBuilder.audioPlayer = audioPlayer;
+		hideAllMenus();
+		changeMenu(startFrom == START_FROM_LEVEL_SELECT ? firstMenuLevelSelect : firstMenu);
 	}
 
 	public static void setStartFrom(int to)
 	{
+		startFrom = to;
 	}
 
 	public static void changeMenu(GameObject to)
 	{
+		if (activeMenu != null)
+		{
+			activeMenu.onHide();
+			activeMenu.gameObject.active = false;
+		}
+		to.active = true;
+		activeMenu = to.GetComponent<AbstractMenuHandler>();
+		activeMenu.onShow();
 	}
 
 	public static void hideAllMenus()
 	{
+		foreach (AbstractMenuHandler menu in FindObjectsOfType(typeof(AbstractMenuHandler)))
+			menu.gameObject.active = false;
 	}
 
 	public virtual void Main()

@@ -9,10 +9,12 @@ using Boo.Lang.Runtime;
 public class MouseTools : MonoBehaviour {
 	public static void hideCursor()
 	{
+		Screen.showCursor = false;
 	}
 
 	public static void showCursor()
 	{
+		Screen.showCursor = true;
 	}
 
 	public virtual void Main()

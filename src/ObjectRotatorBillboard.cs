@@ -11,18 +11,22 @@ public class ObjectRotatorBillboard : MonoBehaviour {
 
 	public virtual void Awake()
 	{
+		cam = Camera.main;
 	}
 
 	public virtual void OnBecameVisible()
 	{
+		enabled = true;
 	}
 
 	public virtual void OnBecameInvisible()
 	{
+		enabled = false;
 	}
 
 	public virtual void Update()
 	{
+		transform.LookAt(cam.transform, Vector3.up);
 	}
 
 	public virtual void Main()

@@ -15,6 +15,11 @@ public class ObjectRotatorLookAt : MonoBehaviour {
 
 	public virtual void Update()
 	{
+		Vector3 center = new Vector3(0, 0, 0);
+		foreach (Transform t in centerTo)
+			center = center + t.position;
+		transform.position = center * (1f / centerTo.Length);
+		transform.LookAt(lookAt, lookUp.position - transform.position);
 	}
 
 	public virtual void Main()

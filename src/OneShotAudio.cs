@@ -19,10 +19,21 @@ public class OneShotAudio : MonoBehaviour {
 	/// </summary>
 	public static void InitObjects(int amount)
 	{
+		OneShotAudio.amount = amount;
+		current = 0;
+		gos = new GameObject[amount];
+		sources = new AudioSource[amount];
+		for (int i = 0; i < amount; i++)
+		{
+			gos[i] = new GameObject("OneShotAudio" + i);
+			sources[i] = gos[i].AddComponent<AudioSource>();
+		}
 	}
 
 	public static void CloseObjects()
 	{
+		foreach (GameObject go in gos)
+			Destroy(go);
 	}
 
 	public virtual void Main()

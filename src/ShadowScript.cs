@@ -7,20 +7,23 @@ public class ShadowScript : MonoBehaviour
     public GameObject parentRef;
 
     /// <summary>
-    /// These private references are never assigned, so they stay null.
+    /// Start takes these references from parentRef and this object.
     /// </summary>
     private Transform parentTransform;
     private Transform thisTransform;
 
     /// <summary>
-    /// Start and Update are empty, so the shadow does not follow parentRef.
+    /// Update keeps the shadow under parentRef, at its own height.
     /// </summary>
     public virtual void Start()
     {
+        parentTransform = parentRef.transform;
+        thisTransform = transform;
     }
 
     public virtual void Update()
     {
+        thisTransform.position = new Vector3(parentTransform.position.x, thisTransform.position.y, parentTransform.position.z);
     }
 
     public virtual void Main()

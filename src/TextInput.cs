@@ -52,14 +52,37 @@ public class TextInput : MonoBehaviour {
 
 	public static void show(string txt, int max)
 	{
+		text = txt;
+		maxLength = max;
+		visible = true;
+		done = false;
 	}
 
 	public static void draw()
 	{
+		if (!visible)
+			return;
+		foreach (char c in Input.inputString)
+		{
+			if (c == '\b')
+				backspace();
+			else if (c == '\n' || c == '\r')
+			{
+				done = true;
+				visible = false;
+				return;
+			}
+			else if (text.Length < maxLength)
+				text += c;
+		}
+		GUI.Label(new Rect(0, 0, Screen.width, BUTTON_HEIGHT), instructionLabel);
+		GUI.Label(new Rect(0, BUTTON_HEIGHT, Screen.width, BUTTON_HEIGHT), text);
 	}
 
 	public static void backspace()
 	{
+		if (text.Length > 0)
+			text = text.Substring(0, text.Length - 1);
 	}
 
 	public virtual void Main()

@@ -197,6 +197,40 @@ public class Translator {
 
 	public static void init()
 	{
+		if (INITED)
+			return;
+		IMAGE_HEADER_SETTINGS = (Texture)Resources.Load("header_settings");
+		IMAGE_HEADER_PAUSED = (Texture)Resources.Load("header_paused");
+		IMAGE_HEADER_SELECT_TRACK = (Texture)Resources.Load("header_select_track");
+		IMAGE_HEADER_SELECT_CAR = (Texture)Resources.Load("header_select_car");
+		IMAGE_HEADER_YOURE_STUCK = (Texture)Resources.Load("header_youre_stuck");
+		IMAGE_HEADER_EXCELLENCE_AWARD = (Texture)Resources.Load("header_excellence_award");
+		IMAGE_HEADER_EXCELLENT_RACE = (Texture)Resources.Load("header_excellent_race");
+		IMAGE_HEADER_NICE_TRY = (Texture)Resources.Load("header_nice_try");
+		IMAGE_HEADER_GO = (Texture)Resources.Load("header_go");
+		IMAGE_LOADING = (Texture)Resources.Load("loading");
+		IMAGE_HELP_GAMEPLAY = (Texture)Resources.Load("help_gameplay");
+		IMAGE_HELP_CONTROLS = (Texture)Resources.Load("help_controls");
+		IMAGE_HELP_CONTROLS2 = (Texture)Resources.Load("help_controls2");
+		IMAGE_HELP_CREDITS = (Texture)Resources.Load("help_credits");
+		IMAHE_HELP_INGAME = (Texture)Resources.Load("help_ingame");
+		IMAGE_HUD_TIME_BG = (Texture)Resources.Load("hud_time_bg");
+		IMAGE_HUD_BRAKE_BG = (Texture)Resources.Load("hud_brake_bg");
+		IMAGE_HUD_THROTTLE_BG = (Texture)Resources.Load("hud_throttle_bg");
+		IMAGE_KEYBOARD = (Texture)Resources.Load("keyboard");
+		IMAGE_RESULT_UNLOCK = (Texture)Resources.Load("result_unlock");
+		IMAGE_LEVEL_LOCKED = (Texture)Resources.Load("level_locked");
+		IMAGE_SCHOOL_BUS_FADED = (Texture)Resources.Load("school_bus_faded");
+		IMAGE_FORMULA_FADED = (Texture)Resources.Load("formula_faded");
+		IMAGE_LARGE_NO_MEDAL = (Texture)Resources.Load("large_no_medal");
+		IMAGE_CRUISE_CONTROL_ON = (Texture)Resources.Load("cruise_control_on");
+		IMAGE_CRUISE_CONTROL_OFF = (Texture)Resources.Load("cruise_control_off");
+		IMAGE_BILLBOARD_5_LOOPS = (Texture)Resources.Load("billboard_5_loops");
+		IMAGE_MTN2_AVAILABLE = (Texture)Resources.Load("mtn2_available");
+		IMAGE_NEWS = (Texture)Resources.Load("news");
+		IMAGE_HUD_CAMERA_MODE[0] = (Texture)Resources.Load("hud_camera_mode0");
+		IMAGE_HUD_CAMERA_MODE[1] = (Texture)Resources.Load("hud_camera_mode1");
+		INITED = true;
 	}
 
 	public virtual void Main()

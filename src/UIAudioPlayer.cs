@@ -13,22 +13,26 @@ public class UIAudioPlayer : MonoBehaviour
     public AudioClip typeSound;
 
     /// <summary>
-    /// The four play methods are empty, so assigned clips are never played.
+    /// Each play method plays its own clip once on the GameObject's AudioSource.
     /// </summary>
     public virtual void playPressSound()
     {
+        GetComponent<AudioSource>().PlayOneShot(pressSound);
     }
 
     public virtual void playHoverSound()
     {
+        GetComponent<AudioSource>().PlayOneShot(hoverSound);
     }
 
     public virtual void playSelectSound()
     {
+        GetComponent<AudioSource>().PlayOneShot(selectSound);
     }
 
     public virtual void playTypeSound()
     {
+        GetComponent<AudioSource>().PlayOneShot(typeSound);
     }
 
     public virtual void Main()

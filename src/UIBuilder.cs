@@ -28,10 +28,13 @@ public class UIBuilder : MonoBehaviour {
 
 	public static void createListBg(Rect place)
 	{
+		GUI.Box(place, "", skin.GetStyle("ListBg"));
 	}
 
 	public static void createShadedLabel(Rect place, string text, string elementPrefix)
 	{
+		GUI.Label(new Rect(place.x + 2, place.y + 2, place.width, place.height), text, skin.GetStyle(elementPrefix + "Shadow"));
+		GUI.Label(place, text, skin.GetStyle(elementPrefix));
 	}
 
 	public virtual void Main()

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using UnityEngine;
 using Boo.Lang.Runtime;
 
@@ -10,6 +11,10 @@ public class VersionUpdater : MonoBehaviour {
 	private static bool isUpdateDone;
 
 	private static bool needsUpdate;
+	// Settings: the game's own version, where the server names the newest one, and the update page.
+	public string version;
+	public string versionUrl;
+	public string updateUrl;
 
 	static VersionUpdater()
 	{
@@ -19,14 +24,26 @@ public class VersionUpdater : MonoBehaviour {
 
 	public virtual void Awake()
 	{
+		if (isUpdateDone)
+			return;
+		isUpdateDone = true;
+		checkUpdateAsync();
 	}
 
 	public virtual void openWebUpdate()
 	{
+		Application.OpenURL(updateUrl);
 	}
 
 	public virtual void checkUpdateAsync()
 	{
+		IEnumerator ask()
+		{
+			WWW www = new WWW(versionUrl);
+			yield return www;
+			needsUpdate = www.error == null && www.text.Trim() != version;
+		}
+		StartCoroutine(ask());
 	}
 
 	public virtual void Main()

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using UnityEngine;
 using Boo.Lang.Runtime;
 
@@ -19,10 +20,24 @@ public class WebRunCheck : MonoBehaviour {
 
 	public virtual void setOKToRun()
 	{
+		checkDone = true;
+		result = true;
 	}
 
 	public virtual void check(string url)
 	{
+		IEnumerator ask()
+		{
+			WWW www = new WWW(url);
+			yield return www;
+			checking = false;
+			checkDone = true;
+			netError = www.error != null;
+			result = !netError && www.text.Trim() == "true";
+		}
+		this.url = url;
+		checking = true;
+		StartCoroutine(ask());
 	}
 
 	public virtual void Main()

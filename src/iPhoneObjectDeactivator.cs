@@ -25,6 +25,8 @@ public class iPhoneObjectDeactivator : MonoBehaviour {
 
 	public virtual void Awake()
 	{
+		if ((int)iPhone.generation < requiredGeneration)
+			gameObject.active = false;
 	}
 
 	public virtual void Main()
