@@ -30,24 +30,7 @@ public class TextInput : MonoBehaviour {
 		BUTTON_HEIGHT = 60;
 		BUTTON_WIDTH = 60;
 		// Fifteen button rects, all starting zeroed.
-		Rect[] gen0;
-		gen0 = new Rect[15];
-		gen0[0] = default(Rect);
-		gen0[1] = default(Rect);
-		gen0[2] = default(Rect);
-		gen0[3] = default(Rect);
-		gen0[4] = default(Rect);
-		gen0[5] = default(Rect);
-		gen0[6] = default(Rect);
-		gen0[7] = default(Rect);
-		gen0[8] = default(Rect);
-		gen0[9] = default(Rect);
-		gen0[10] = default(Rect);
-		gen0[11] = default(Rect);
-		gen0[12] = default(Rect);
-		gen0[13] = default(Rect);
-		gen0[14] = default(Rect);
-		precalculatedButton = gen0;
+		precalculatedButton = new Rect[15];
 	}
 
 	public static void show(string txt, int max)

@@ -166,11 +166,7 @@ public class Translator {
 		IMAGE_HEADER_GO = null;
 		// The camera mode HUD has exactly two slots, indexed 0 and 1; any other index is out of
 		// range.
-		Texture[] gen0;
-		gen0 = new Texture[2];
-		gen0[0] = null;
-		gen0[1] = null;
-		IMAGE_HUD_CAMERA_MODE = gen0;
+		IMAGE_HUD_CAMERA_MODE = new Texture[2];
 		IMAGE_LOADING = null;
 		IMAGE_HELP_GAMEPLAY = null;
 		IMAGE_HELP_CONTROLS = null;
