@@ -91,7 +91,7 @@ public class Translator {
 
 	public static Texture IMAGE_HELP_CREDITS;
 
-	public static Texture IMAHE_HELP_INGAME;
+	public static Texture IMAGE_HELP_INGAME;
 
 	public static Texture IMAGE_HUD_TIME_BG;
 
@@ -172,7 +172,7 @@ public class Translator {
 		IMAGE_HELP_CONTROLS = null;
 		IMAGE_HELP_CONTROLS2 = null;
 		IMAGE_HELP_CREDITS = null;
-		IMAHE_HELP_INGAME = null;
+		IMAGE_HELP_INGAME = null;
 		IMAGE_HUD_TIME_BG = null;
 		IMAGE_HUD_BRAKE_BG = null;
 		IMAGE_HUD_THROTTLE_BG = null;
@@ -209,7 +209,7 @@ public class Translator {
 		IMAGE_HELP_CONTROLS = (Texture)Resources.Load("help_controls");
 		IMAGE_HELP_CONTROLS2 = (Texture)Resources.Load("help_controls2");
 		IMAGE_HELP_CREDITS = (Texture)Resources.Load("help_credits");
-		IMAHE_HELP_INGAME = (Texture)Resources.Load("help_ingame");
+		IMAGE_HELP_INGAME = (Texture)Resources.Load("help_ingame");
 		IMAGE_HUD_TIME_BG = (Texture)Resources.Load("hud_time_bg");
 		IMAGE_HUD_BRAKE_BG = (Texture)Resources.Load("hud_brake_bg");
 		IMAGE_HUD_THROTTLE_BG = (Texture)Resources.Load("hud_throttle_bg");
